@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable()]
 public partial class Games : MonoBehaviour
 {
+    public GUIStyle blank = new GUIStyle();
+
     public Games()
     {
     }
