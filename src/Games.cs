@@ -23,8 +23,8 @@ public partial class Games : MonoBehaviour
             for (int row = 0; row < rows; row++)
             {
                 // Rects inside BeginArea are relative to the area's top-left corner, so column 1,
-                // row 2 sits at (200, 400) within the panel.
-                GUI.Box(new Rect(200 * column, 200 * row, 200, 200), "Something", blank);
+                // row 2 sits at (200, 300) within the panel.
+                GUI.Box(new Rect(200 * column, 150 * row, 200, 150), "Something", blank);
             }
         }
         GUILayout.EndArea();
