@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-[Serializable()]
+[Serializable]
 public partial class Games : MonoBehaviour
 {
     public GUIStyle blank = new GUIStyle();
@@ -35,7 +35,7 @@ public partial class Games : MonoBehaviour
     }
 }
 
-[Serializable()]
+[Serializable]
 public class GameRotater : MonoBehaviour
 {
     public GameRotater()
